@@ -5,7 +5,7 @@ namespace Aldario.Common.ParameterList.DataModel
     /// <summary>
     /// A list entry that stands for a pause rather than a parameter write.
     /// </summary>
-    internal class DelayParameterEntry : IDelayParameterListEntry
+    public class DelayParameterEntry : IDelayParameterListEntry
     {
         public string Comment { get; set; }
 
